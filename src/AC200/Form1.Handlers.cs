@@ -244,7 +244,9 @@ namespace AC200
         private List<string> Read_lines(SerialPort port)
         {
             List<string> lines = new List<string>();
-            Rx_buffer += port.ReadExisting();
+            // ReadExisting waits for data when there is none, so it is only called when there is.
+            if (port.BytesToRead > 0)
+                Rx_buffer += port.ReadExisting();
             int end;
             while ((end = Rx_buffer.IndexOf("\r\n")) >= 0)
             {
@@ -510,7 +512,8 @@ namespace AC200
         {
             if (mtbPassword.MaskCompleted)
             {
-                Send("PW=" + mtbPassword.Text);
+                // The provider gives the digits themselves; Text may show the password characters.
+                Send("PW=" + mtbPassword.MaskedTextProvider.ToString(true));
             }
         }
 
