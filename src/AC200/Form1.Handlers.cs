@@ -328,9 +328,26 @@ namespace AC200
             btnSaveAC200.Enabled = false;
         }
 
+        private void Connection_lost()
+        {
+            Disconnect();
+            Diag("Connection lost");
+        }
+
         private void serialTimer_Tick(object sender, EventArgs e)
         {
-            foreach (string line in Read_lines(Port))
+            List<string> lines;
+            try
+            {
+                lines = Read_lines(Port);
+            }
+            catch (IOException)
+            {
+                // The line itself has gone, as when the far end of the line is closed.
+                Connection_lost();
+                return;
+            }
+            foreach (string line in lines)
             {
                 Rx_since_tick = true;
                 Process_line(line);
@@ -453,8 +470,7 @@ namespace AC200
         {
             if (!Rx_since_tick)
             {
-                Disconnect();
-                Diag("Connection lost");
+                Connection_lost();
                 return;
             }
             Rx_since_tick = false;

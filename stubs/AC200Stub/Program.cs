@@ -103,7 +103,7 @@ namespace AC200Stub
         static string Status()
         {
             int set_speed = Parameters[112];
-            Actual_speed += (set_speed - Actual_speed) / 2;
+            Actual_speed += (set_speed - Actual_speed + Math.Sign(set_speed - Actual_speed)) / 2;
             int error = set_speed - Actual_speed;
             int drive_bits = (error > 0) ? 1 : (error < 0) ? 2 : 0;
             int[] fields =

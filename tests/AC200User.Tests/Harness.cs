@@ -124,9 +124,17 @@ namespace AC200User.Tests
             Remove_links();
             socat = Process.Start(new ProcessStartInfo("socat",
                 "pty,raw,echo=0,link=" + NEAR + " pty,raw,echo=0,link=" + far_path) { UseShellExecute = false });
-            Assert.True(SpinWait.SpinUntil(() => File.Exists(NEAR) && File.Exists(far_path), 5000), "socat made no pty pair");
-            far = new SerialPort(far_path, 9600) { NewLine = "\r\n", ReadTimeout = 100 };
-            far.Open();
+            try
+            {
+                Assert.True(SpinWait.SpinUntil(() => File.Exists(NEAR) && File.Exists(far_path), 5000), "socat made no pty pair");
+                far = new SerialPort(far_path, 9600) { NewLine = "\r\n", ReadTimeout = 100 };
+                far.Open();
+            }
+            catch (Exception)
+            {
+                Cut();
+                throw;
+            }
             new Thread(Serve) { IsBackground = true }.Start();
         }
 
@@ -171,8 +179,19 @@ namespace AC200User.Tests
             closed = true;
             Thread.Sleep(200);
             far.Close();
-            socat.Kill();
-            socat.WaitForExit();
+            Cut();
+        }
+
+        /// <summary>
+        /// Ends the line as a pulled adapter would.
+        /// </summary>
+        public void Cut()
+        {
+            if (!socat.HasExited)
+            {
+                socat.Kill();
+                socat.WaitForExit();
+            }
             Remove_links();
         }
 

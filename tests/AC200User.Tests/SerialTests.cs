@@ -13,6 +13,11 @@ namespace AC200User.Tests
         [Fact]
         public void Connect_finds_the_controller_and_disconnect_undoes_it()
         {
+            using (Form1 alone = Open_window())
+            {
+                Click(alone, "btn_serial_connect");
+                Assert.EndsWith("AC200 not found" + Environment.NewLine, Diags(alone));
+            }
             using (Line line = new Line())
             using (Form1 form = line.Connected_window())
             {
@@ -40,6 +45,18 @@ namespace AC200User.Tests
                 Raise(form, "timerConnect_Tick");
                 Assert.EndsWith("Connection lost" + Environment.NewLine, Diags(form));
                 Assert.Equal("Connect", Get<Button>(form, "btn_serial_connect").Text);
+            }
+        }
+
+        [Fact]
+        public void Line_that_goes_away_is_reported_lost()
+        {
+            using (Line line = new Line())
+            using (Form1 form = line.Connected_window())
+            {
+                line.Cut();
+                Assert.True(Pump(() => Diags(form).Contains("Connection lost")));
+                Assert.False(Get<RadioButton>(form, "rbCom").Checked);
             }
         }
 
