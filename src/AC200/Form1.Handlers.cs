@@ -775,7 +775,8 @@ namespace AC200
         {
             Settings_changed();
             lbl310Desc.Text = Describe(tb310.Text, new[] { "None", "CANbus", "Serial" });
-            btn_throttle_map.Enabled = tb310.Text == "1" || tb310.Text == "2";
+            int engine;
+            btn_throttle_map.Enabled = int.TryParse(tb310.Text, out engine) && (engine == 1 || engine == 2);
         }
 
         private void tb311_TextChanged(object sender, EventArgs e)

@@ -22,7 +22,7 @@ namespace AC200User.Tests
 
         /// <summary>
         /// Clicks the map button and, while the dialog is open, runs one step a tick; a step that
-        /// returns false is tried again on the next tick.
+        /// returns false is tried again on the next tick. After the last step the dialog is closed.
         /// </summary>
         static void Open_map(Form1 form, params Func<Form2, bool>[] steps)
         {
@@ -32,7 +32,9 @@ namespace AC200User.Tests
                 driver.Tick += (sender, e) =>
                 {
                     Form2 map = Application.OpenForms.OfType<Form2>().FirstOrDefault();
-                    if (map != null && next < steps.Length && steps[next](map))
+                    if (map != null && next >= steps.Length)
+                        map.Close();
+                    else if (map != null && steps[next](map))
                         next++;
                 };
                 driver.Start();
@@ -49,6 +51,17 @@ namespace AC200User.Tests
         static bool Filled(Form2 map)
         {
             return Box(map, "tb_t0").Text != "";
+        }
+
+        [Fact]
+        public void Map_needs_integer_settings()
+        {
+            using (Form1 form = Window_with_settings(false))
+            {
+                form.Process_line("312=x");
+                Open_map(form);
+                Assert.Contains("Parameter 312 invalid", Diags(form));
+            }
         }
 
         [Fact]
