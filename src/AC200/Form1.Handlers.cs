@@ -625,7 +625,8 @@ namespace AC200
                 || !Param_int(315, out F2_min_throttle))
                 return;
             F2_update = false;
-            new AC200User.Form2().ShowDialog();
+            using (AC200User.Form2 map = new AC200User.Form2())
+                map.ShowDialog();
             // Form2 has put its ten values into F2_throttle_setrpm, parameters 350 to 359.
             if (F2_update)
             {

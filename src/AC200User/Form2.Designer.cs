@@ -17,6 +17,11 @@ namespace AC200User
             {
                 components.Dispose();
             }
+            if (disposing)
+            {
+                foreach (System.IDisposable drawing_tool in new System.IDisposable[] { Green_Brush, Yellow_Brush, Orange_Brush, Red_Brush, Blue_Brush, greenPen, orangePen, redPen, bluePen, Pen_red_transparent })
+                    drawing_tool?.Dispose();
+            }
             base.Dispose(disposing);
         }
 

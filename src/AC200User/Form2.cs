@@ -247,10 +247,11 @@ namespace AC200User
             {
                 Init_text_boxes();
                 Format_text_boxes_routine();
-                Update_graph_routine();
                 // Set only after the boxes are filled, so the TextChanged events raised by
-                // Format_text_boxes_routine are not taken as user edits.
+                // Format_text_boxes_routine are not taken as user edits, and before the graph
+                // update, whose error box repaints this form.
                 Ini_text_boxes = true;
+                Update_graph_routine();
             }
             if (B_update_graph)
             {
@@ -293,9 +294,9 @@ namespace AC200User
         private bool Edit_field(int throttle_ix, string field_text)
         {
             int rpm;
-            // Used only for messages and plotting. For example, with X0 0 and increment 10, index
-            // 4 gives 40%.
-            int throttle_percent = Throttle_X0_pct + (throttle_ix * Throttle_incr);
+            // Used only for messages and plotting. The boxes stand for 0% to 90% in 10% steps,
+            // whatever the graph's steps: index 4 gives 40%.
+            int throttle_percent = throttle_ix * 10;
             // An empty box clears that slot and is not plotted.
             if (field_text.Length == 0)
             {
@@ -323,8 +324,8 @@ namespace AC200User
                 }
                 if (throttle_ix == 0)
                 {
-                    // The first box is plotted at the minimum throttle rather than at
-                    // Throttle_X0_pct, so the line starts where the throttle range starts.
+                    // The first box is plotted at the minimum throttle rather than at 0%, so
+                    // the line starts where the throttle range starts.
                     RPM_tbl[0, Throttle_index] = Min_throttle_pct;
                 }
                 else 
@@ -336,21 +337,21 @@ namespace AC200User
             Throttle_setrpm[throttle_ix] = rpm;
             return true;
         }
-        private void Update_graph_routine()
+        private bool Update_graph_routine()
         {
             // process text box settings
             B_update_graph = false;
             Throttle_index = 0;
-            if (!Edit_field(0, tb_t0.Text)) return;
-            if (!Edit_field(1, tb_t10.Text)) return;
-            if (!Edit_field(2, tb_t20.Text)) return;
-            if (!Edit_field(3, tb_t30.Text)) return;
-            if (!Edit_field(4, tb_t40.Text)) return;
-            if (!Edit_field(5, tb_t50.Text)) return;
-            if (!Edit_field(6, tb_t60.Text)) return;
-            if (!Edit_field(7, tb_t70.Text)) return;
-            if (!Edit_field(8, tb_t80.Text)) return;
-            if (!Edit_field(9, tb_t90.Text)) return;
+            if (!Edit_field(0, tb_t0.Text)) return false;
+            if (!Edit_field(1, tb_t10.Text)) return false;
+            if (!Edit_field(2, tb_t20.Text)) return false;
+            if (!Edit_field(3, tb_t30.Text)) return false;
+            if (!Edit_field(4, tb_t40.Text)) return false;
+            if (!Edit_field(5, tb_t50.Text)) return false;
+            if (!Edit_field(6, tb_t60.Text)) return false;
+            if (!Edit_field(7, tb_t70.Text)) return false;
+            if (!Edit_field(8, tb_t80.Text)) return false;
+            if (!Edit_field(9, tb_t90.Text)) return false;
             // Climb, takeoff and a final takeoff point at maximum throttle are always appended
             // after the user entries, so the graph always ends at takeoff RPM. The table must have
             // room for ten entries plus these three.
@@ -361,10 +362,12 @@ namespace AC200User
             RPM_tbl[0, Throttle_index] = Max_throttle_pct;
             RPM_tbl[1, Throttle_index++] = Takeoff_rpm;
             B_update_graph = true;
+            return true;
         }
         private void btn_update_graph_Click(object sender, EventArgs e)
         {
-            Update_graph_routine();
+            // A refused box keeps what the user typed, to be put right.
+            if (!Update_graph_routine()) return;
             Format_text_boxes_routine();
             // Parameters can only be sent after the graph has been updated from edited boxes.
             if (B_update_parameters)

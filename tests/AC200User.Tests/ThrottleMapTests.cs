@@ -22,17 +22,20 @@ namespace AC200User.Tests
 
         /// <summary>
         /// Clicks the map button and, while the dialog is open, runs one step a tick; a step that
-        /// returns false is tried again on the next tick. After the last step the dialog is closed.
+        /// returns false is tried again on the next tick. After the last step the dialog is closed;
+        /// a dialog that will not close ends the test run.
         /// </summary>
         static void Open_map(Form1 form, params Func<Form2, bool>[] steps)
         {
-            int next = 0;
+            int next = 0, closes = 0;
             using (Timer driver = new Timer { Interval = 150 })
             {
                 driver.Tick += (sender, e) =>
                 {
                     Form2 map = Application.OpenForms.OfType<Form2>().FirstOrDefault();
-                    if (map != null && next >= steps.Length)
+                    if (next >= steps.Length && ++closes > 20)
+                        Environment.FailFast("The throttle map dialog does not close");
+                    else if (map != null && next >= steps.Length)
                         map.Close();
                     else if (map != null && steps[next](map))
                         next++;
@@ -94,33 +97,82 @@ namespace AC200User.Tests
             }
         }
 
-        [Fact]
-        public void Rpm_below_minimum_is_refused_and_the_earlier_values_stay()
+        static Form[] Error_boxes()
         {
+            return Application.OpenForms.Cast<Form>().Where(f => f.Text == "Error").ToArray();
+        }
+
+        [Fact]
+        public void Boxes_stand_for_ten_percent_steps_when_the_graph_has_five()
+        {
+            float plotted = 0;
+            using (Form1 form = Window_with_settings(false))
+            {
+                foreach (string line in new[] { "314=95", "315=5", "354=2200" })
+                    form.Process_line(line);
+                Open_map(form, map =>
+                {
+                    if (!Filled(map)) return false;
+                    plotted = Get<float[,]>(map, "RPM_tbl")[0, 2];
+                    return true;
+                });
+            }
+            Assert.Equal(40, plotted);
+        }
+
+        [Fact]
+        public void Stored_rpm_above_takeoff_is_reported_once()
+        {
+            int shown = 0;
+            using (Form1 form = Window_with_settings(false))
+            {
+                form.Process_line("356=2800");
+                Open_map(form,
+                    map => Error_boxes().Length > 0,
+                    // A tick later the dialog's own timer has repainted it under the box.
+                    map => { shown = Error_boxes().Length; return true; },
+                    map =>
+                    {
+                        foreach (Form box in Error_boxes()) box.Close();
+                        return Error_boxes().Length == 0;
+                    });
+            }
+            Assert.Equal(1, shown);
+        }
+
+        [Fact]
+        public void Refused_box_keeps_the_edits_until_put_right()
+        {
+            bool clicked = false;
+            string[] kept = null;
             using (Form1 form = Window_with_settings(true))
             {
                 Open_map(form, Filled,
                     map =>
                     {
                         Box(map, "tb_t10").Text = "900";
+                        Box(map, "tb_t50").Text = "2200";
                         // Clicked outside this tick, so that the timer ticks on under the message box.
-                        map.BeginInvoke((Action)(() => Click(map, "btn_update_graph")));
+                        map.BeginInvoke((Action)(() => { Click(map, "btn_update_graph"); clicked = true; }));
                         return true;
                     },
                     map =>
                     {
-                        Form message = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == "Error");
-                        if (message == null) return false;
-                        message.Close();
+                        if (Error_boxes().Length == 0) return false;
+                        Error_boxes()[0].Close();
                         return true;
                     },
                     map =>
                     {
-                        if (Box(map, "tb_t10").Text != "2100") return false;
+                        if (!clicked) return false;
+                        kept = new[] { Box(map, "tb_t10").Text, Box(map, "tb_t50").Text };
+                        Box(map, "tb_t10").Text = "2000";
+                        Click(map, "btn_update_graph");
                         Click(map, "btn_update_params");
                         return true;
                     });
-                Assert.Equal(2100, Form1.F2_throttle_setrpm[1]);
+                Assert.Equal(new[] { "900", "2200" }, kept);
+                Assert.Equal(new[] { 2400, 2000, 0, 0, 0, 2200, 0, 0, 0, 0 }, Form1.F2_throttle_setrpm);
             }
         }
     }
