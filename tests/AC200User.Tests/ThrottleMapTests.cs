@@ -102,6 +102,16 @@ namespace AC200User.Tests
             return Application.OpenForms.Cast<Form>().Where(f => f.Text == "Error").ToArray();
         }
 
+        /// <summary>
+        /// Closes the error boxes; false while there is none yet.
+        /// </summary>
+        static bool Error_boxes_closed(Form2 map)
+        {
+            Form[] boxes = Error_boxes();
+            foreach (Form box in boxes) box.Close();
+            return boxes.Length > 0;
+        }
+
         [Fact]
         public void Boxes_stand_for_ten_percent_steps_when_the_graph_has_five()
         {
@@ -131,11 +141,7 @@ namespace AC200User.Tests
                     map => Error_boxes().Length > 0,
                     // A tick later the dialog's own timer has repainted it under the box.
                     map => { shown = Error_boxes().Length; return true; },
-                    map =>
-                    {
-                        foreach (Form box in Error_boxes()) box.Close();
-                        return Error_boxes().Length == 0;
-                    });
+                    Error_boxes_closed);
             }
             Assert.Equal(1, shown);
         }
@@ -156,12 +162,7 @@ namespace AC200User.Tests
                         map.BeginInvoke((Action)(() => { Click(map, "btn_update_graph"); clicked = true; }));
                         return true;
                     },
-                    map =>
-                    {
-                        if (Error_boxes().Length == 0) return false;
-                        Error_boxes()[0].Close();
-                        return true;
-                    },
+                    Error_boxes_closed,
                     map =>
                     {
                         if (!clicked) return false;
