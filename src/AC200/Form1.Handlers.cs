@@ -865,7 +865,7 @@ namespace AC200
             Slider_routine();
         }
 
-        private void tb501_bl_enabled_TextChanged(object sender, EventArgs e)
+        private void tb500_bl_enabled_TextChanged(object sender, EventArgs e)
         {
             Settings_changed();
         }
@@ -915,7 +915,7 @@ namespace AC200
             Settings_changed();
         }
 
-        private void tb512_bl_divisor_TextChanged(object sender, EventArgs e)
+        private void tb511_bl_control_TextChanged(object sender, EventArgs e)
         {
             Settings_changed();
         }

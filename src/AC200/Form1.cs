@@ -2591,7 +2591,7 @@ namespace AC200 {
             tb511_bl_control.Name = "tb511_bl_control";
             tb511_bl_control.Size = new System.Drawing.Size(42, 22);
             tb511_bl_control.TabIndex = 67;
-            tb511_bl_control.TextChanged += new System.EventHandler(tb512_bl_divisor_TextChanged);
+            tb511_bl_control.TextChanged += new System.EventHandler(tb511_bl_control_TextChanged);
       // 
       // groupBox11
       // 
@@ -2713,7 +2713,7 @@ namespace AC200 {
             tb500_bl_enabled.Name = "tb500_bl_enabled";
             tb500_bl_enabled.Size = new System.Drawing.Size(22, 22);
             tb500_bl_enabled.TabIndex = 30;
-            tb500_bl_enabled.TextChanged += new System.EventHandler(tb501_bl_enabled_TextChanged);
+            tb500_bl_enabled.TextChanged += new System.EventHandler(tb500_bl_enabled_TextChanged);
       // 
       // label84
       // 

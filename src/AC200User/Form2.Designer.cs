@@ -213,7 +213,7 @@ namespace AC200User
             this.btn_update_params.TabIndex = 38;
             this.btn_update_params.Text = "Update parameters";
             this.btn_update_params.UseVisualStyleBackColor = true;
-            this.btn_update_params.Click += new System.EventHandler(this.btn_update);
+            this.btn_update_params.Click += new System.EventHandler(this.btn_update_params_Click);
             // 
             // Form2
             // 

@@ -388,7 +388,7 @@ namespace AC200User
             this.Refresh();
         }
 
-        private void btn_update(object sender, EventArgs e)
+        private void btn_update_params_Click(object sender, EventArgs e)
         {
             // Values go back to Form1 only if a box was edited after the first fill. Otherwise the
             // dialog just closes.
