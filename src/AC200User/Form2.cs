@@ -2,12 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Drawing.Drawing2D;
-using System.Runtime.CompilerServices;
-using System.Windows.Forms.VisualStyles;
-using System.Diagnostics.Eventing.Reader;
-using static AC200.Form1;
-using System.IO.Pipes;
-using AC200User.Properties;
 namespace AC200User
 {
     /// <summary>
