@@ -62,25 +62,18 @@ namespace AC200User
         }
         private Color SetTransparency(int A, Color color)
         {
-            Color pen_color = new Color();
-            pen_color = Color.FromArgb(A, color.R, color.G, color.B);
-            return pen_color;
+            return Color.FromArgb(A, color.R, color.G, color.B);
         }
         private void Ini_transparent_colors()
         {
             redPen.Alignment = PenAlignment.Center;
-            Brush Tmp_brush = new SolidBrush(SetTransparency(100, Color.Green));
-            Green_Brush = Tmp_brush;
-            Tmp_brush = new SolidBrush(SetTransparency(100, Color.Yellow));
-            Yellow_Brush = Tmp_brush;
-            Tmp_brush = new SolidBrush(SetTransparency(100, Color.Orange));
-            Orange_Brush = Tmp_brush;
-            Tmp_brush = new SolidBrush(SetTransparency(100, Color.Red));
-            Red_Brush = Tmp_brush;
+            Green_Brush = new SolidBrush(SetTransparency(100, Color.Green));
+            Yellow_Brush = new SolidBrush(SetTransparency(100, Color.Yellow));
+            Orange_Brush = new SolidBrush(SetTransparency(100, Color.Orange));
+            Red_Brush = new SolidBrush(SetTransparency(100, Color.Red));
             Red_transparent = SetTransparency(100, Color.Red);
             Pen_red_transparent = new Pen(Red_transparent);
-            Tmp_brush = new SolidBrush(SetTransparency(50, Color.Blue));
-            Blue_Brush = Tmp_brush;
+            Blue_Brush = new SolidBrush(SetTransparency(50, Color.Blue));
         }
 
         private string Format_field(int setrpm)
@@ -133,25 +126,20 @@ namespace AC200User
         }
         private int iroundup(int ival, int ifactor)
         {
-            int iout;
             // Rounds up to a multiple. For example, iroundup(97, 5) = 100. Assumes non-negative
             // input and a non-zero factor.
-            iout = ((ival + ifactor - 1) / ifactor) * ifactor;
-            return (iout);
+            return ((ival + ifactor - 1) / ifactor) * ifactor;
         }
         private int irounddown(int ival, int ifactor)
         {
-            int iout;
             // Truncates toward zero. For example, irounddown(3, 5) = 0.
-            iout = (ival / ifactor) * ifactor;
-            return (iout);
+            return (ival / ifactor) * ifactor;
         }
         private void Form2_Paint(object sender, PaintEventArgs e)
         {
             int i;
             string instr;
-            var g = e.Graphics;
-            g.SmoothingMode = SmoothingMode.AntiAlias;
+            e.Graphics.SmoothingMode = SmoothingMode.AntiAlias;
             Takeoff_rpm = AC200.Form1.F2_takeoff_rpm;
             Takeoff_percent = AC200.Form1.F2_takeoff_percent;
             Climb_rpm = AC200.Form1.F2_climb_rpm;
@@ -262,7 +250,7 @@ namespace AC200User
                     x1 = (throttle_pct / Throttle_incr) * G_X_unit + G_X0;
                     // Each 100 RPM below takeoff moves down one G_Y_unit. With takeoff 2700 and a
                     // setting of 2500: (200 / 100) * 40 + 40 = 120.
-                    y1 = ((float)(Takeoff_rpm - rpm_setting) / 100) * G_Y_unit + Y_delta;
+                    y1 = ((Takeoff_rpm - rpm_setting) / 100) * G_Y_unit + Y_delta;
                     if (i > 0)
                     {
                         // Draws a stepped line: flat at the previous RPM up to this throttle, then
